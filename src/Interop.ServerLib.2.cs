@@ -7,6 +7,17 @@ namespace ServerLib
     
     
     /// <summary>
+    /// A coclass interface: it carries the Guid of its default interface, and CoClass names the
+    /// class that "new" creates through COM, so new BIOSImage() makes a BIOSImageClass.
+    /// </summary>
+    [Guid("5C37086B-2BB4-4FCE-95F6-5587227B2220")]
+    [CoClass(typeof(BIOSImageClass))]
+    [ComImport()]
+    public interface BIOSImage : IConfigData
+    {
+    }
+    
+    /// <summary>
     /// TypeLibType value 2 marks the coclass as creatable. ClassInterface value 0 (None) means no
     /// class interface is generated, so callers must go through IConfigData or BIOSImage rather
     /// than the class itself.
@@ -29,6 +40,13 @@ namespace ServerLib
         public virtual extern void Accept([In()] [MarshalAs(UnmanagedType.Interface)] IDataOperation pVal);
     }
     
+    [Guid("5C37086B-2BB4-4FCE-95F6-5587227B2220")]
+    [CoClass(typeof(BIOSInfoClass))]
+    [ComImport()]
+    public interface BIOSInfo : IConfigData
+    {
+    }
+    
     /// <summary>
     /// This has the same shape as BIOSImageClass. Only the Guid and the second interface differ,
     /// and the Guid selects which COM class gets created.
@@ -44,6 +62,13 @@ namespace ServerLib
         [DispId(101)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Accept([In()] [MarshalAs(UnmanagedType.Interface)] IDataOperation pVal);
+    }
+    
+    [Guid("D0ECE66B-7EB1-47B4-938B-9A0C5F19E515")]
+    [CoClass(typeof(BiosCapsuleClass))]
+    [ComImport()]
+    public interface BiosCapsule : IBiosCapsule
+    {
     }
     
     /// <summary>
@@ -146,6 +171,13 @@ namespace ServerLib
         public virtual extern string GetBiosIdFromVariable();
     }
     
+    [Guid("1A15EB8D-B3C3-4040-910C-B3E3C1631172")]
+    [CoClass(typeof(ConfigDataCollectionClass))]
+    [ComImport()]
+    public interface ConfigDataCollection : IConfigDataCollection
+    {
+    }
+    
     /// <summary>
     /// The class implements IEnumerable, so it works with foreach. Enumeration goes through
     /// GetEnumerator with DispId -4.
@@ -171,6 +203,13 @@ namespace ServerLib
         public virtual extern IEnumerator GetEnumerator();
     }
     
+    [Guid("9D921B1D-2D24-4D41-8A0E-0D06013DF5E6")]
+    [CoClass(typeof(ConfigGroupClass))]
+    [ComImport()]
+    public interface ConfigGroup : IConfigGroup
+    {
+    }
+    
     /// <summary>
     /// This coclass implements IConfigGroup, not IConfigData. Both still expose Accept with DispId
     /// 101, inherited from IOperationTarget.
@@ -186,6 +225,13 @@ namespace ServerLib
         [DispId(101)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Accept([In()] [MarshalAs(UnmanagedType.Interface)] IDataOperation pVal);
+    }
+    
+    [Guid("6F857666-8950-405D-B78B-9DA412210B45")]
+    [CoClass(typeof(ConfigGroupCollectionClass))]
+    [ComImport()]
+    public interface ConfigGroupCollection : IConfigGroupCollection
+    {
     }
     
     /// <summary>
@@ -206,6 +252,13 @@ namespace ServerLib
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+    }
+    
+    [Guid("5C37086B-2BB4-4FCE-95F6-5587227B2220")]
+    [CoClass(typeof(CoolingSettingClass))]
+    [ComImport()]
+    public interface CoolingSetting : IConfigData
+    {
     }
     
     /// <summary>
@@ -424,6 +477,14 @@ namespace ServerLib
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+
+    /// <summary>
+    /// The visitor handed to every Accept by its caller. No member of it is called here, and its
+    /// Guid is not known, so it is declared without ComImport.
+    /// </summary>
+    public interface IDataOperation
+    {
     }
 
     /// <summary>

@@ -103,6 +103,11 @@ namespace ServerLib
         void Clear();
     }
 
+    [Guid("5C37086B-2BB4-4FCE-95F6-5587227B2220"), CoClass(typeof(SMBIOSSettingClass)), ComImport]
+    public interface SMBIOSSetting : IConfigData
+    {
+    }
+
     [ClassInterface((short) 0), Guid("53ED04D2-7B5F-44E7-855D-381D001D01DF"), TypeLibType((short) 2), ComImport]
     public class SMBIOSSettingClass : IConfigData, SMBIOSSetting
     {
@@ -110,11 +115,21 @@ namespace ServerLib
         public virtual extern void Accept([In, MarshalAs(UnmanagedType.Interface)] IDataOperation pVal);
     }
 
+    [Guid("5C37086B-2BB4-4FCE-95F6-5587227B2220"), CoClass(typeof(TokensSettingClass)), ComImport]
+    public interface TokensSetting : IConfigData
+    {
+    }
+
     [Guid("B3C60E78-A877-4AEF-ABA9-9D7E57D5F4FC"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
     public class TokensSettingClass : IConfigData, TokensSetting
     {
         [DispId(0x65)]
         public virtual extern void Accept([In, MarshalAs(UnmanagedType.Interface)] IDataOperation pVal);
+    }
+
+    [Guid("A0DC2062-1D09-4481-867D-C0A55E1BB26D"), CoClass(typeof(ToolkitClass)), ComImport]
+    public interface Toolkit : IToolkit, _IToolkitEvents_Event
+    {
     }
 
     /// <summary>
@@ -158,6 +173,57 @@ namespace ServerLib
         public virtual extern ITokenConfigData GetTokenSetting([In] ref ushort pnUQI);
         [DispId(0x15)]
         public virtual extern void Reset();
+        /// <summary>
+        /// The events of _IToolkitEvents_Event, extern like the methods: the runtime connects them
+        /// through the provider that _IToolkitEvents_Event names.
+        /// </summary>
+        public virtual extern event _IToolkitEvents_OnDiagnosticsErrorEventHandler OnDiagnosticsError;
+        public virtual extern event _IToolkitEvents_OnFlashStartEventHandler OnFlashStart;
+        public virtual extern event _IToolkitEvents_OnFlashSuccessEventHandler OnFlashSuccess;
+        public virtual extern event _IToolkitEvents_OnInstallStartEventHandler OnInstallStart;
+        public virtual extern event _IToolkitEvents_OnInstallSuccessEventHandler OnInstallSuccess;
+        public virtual extern event _IToolkitEvents_OnINIInvalidValueEventHandler OnINIInvalidValue;
+        public virtual extern event _IToolkitEvents_OnINIInvalidValue_wValEventHandler OnINIInvalidValue_wVal;
+        public virtual extern event _IToolkitEvents_OnINIMissingValueEventHandler OnINIMissingValue;
+        public virtual extern event _IToolkitEvents_OnINIMissingValue_wValEventHandler OnINIMissingValue_wVal;
+        public virtual extern event _IToolkitEvents_OnINIMissingSectionEventHandler OnINIMissingSection;
+        public virtual extern event _IToolkitEvents_OnINITruncatedValueEventHandler OnINITruncatedValue;
+        public virtual extern event _IToolkitEvents_OnRemoveStartEventHandler OnRemoveStart;
+        public virtual extern event _IToolkitEvents_OnRemoveSuccessEventHandler OnRemoveSuccess;
+        public virtual extern event _IToolkitEvents_OnSMBIOSPromptEventHandler OnSMBIOSPrompt;
+        public virtual extern event _IToolkitEvents_OnInvalidOSEventHandler OnInvalidOS;
+        public virtual extern event _IToolkitEvents_OnInvalidBoardEventHandler OnInvalidBoard;
+        public virtual extern event _IToolkitEvents_OnInvalidBIOSEventHandler OnInvalidBIOS;
+        public virtual extern event _IToolkitEvents_OnRemoveFailEventHandler OnRemoveFail;
+        public virtual extern event _IToolkitEvents_OnBIOSIDMismatchEventHandler OnBIOSIDMismatch;
+        public virtual extern event _IToolkitEvents_OnPasswordExistsEventHandler OnPasswordExists;
+        public virtual extern event _IToolkitEvents_OnInvalidChecksumEventHandler OnInvalidChecksum;
+        public virtual extern event _IToolkitEvents_OnComponentRemovedEventHandler OnComponentRemoved;
+        public virtual extern event _IToolkitEvents_OnSMBIOSRemovedEventHandler OnSMBIOSRemoved;
+        public virtual extern event _IToolkitEvents_OnINIMinorVerEventHandler OnINIMinorVer;
+        public virtual extern event _IToolkitEvents_OnNewerIQSTVersionEventHandler OnNewerIQSTVersion;
+        public virtual extern event _IToolkitEvents_OnPayloadErrorEventHandler OnPayloadError;
+        public virtual extern event _IToolkitEvents_OnExtractStartEventHandler OnExtractStart;
+        public virtual extern event _IToolkitEvents_OnExtractFailEventHandler OnExtractFail;
+        public virtual extern event _IToolkitEvents_OnExtractSuccessEventHandler OnExtractSuccess;
+        public virtual extern event _IToolkitEvents_OnBadTokenIniValueEventHandler OnBadTokenIniValue;
+        public virtual extern event _IToolkitEvents_OnTokenNotLockableEventHandler OnTokenNotLockable;
+        public virtual extern event _IToolkitEvents_OnTokenNotHideableEventHandler OnTokenNotHideable;
+        public virtual extern event _IToolkitEvents_OnTokenLockHideSameTimeEventHandler OnTokenLockHideSameTime;
+        public virtual extern event _IToolkitEvents_OnUqiNotOnSystemEventHandler OnUqiNotOnSystem;
+        public virtual extern event _IToolkitEvents_OnCantExtractTokenEventHandler OnCantExtractToken;
+        public virtual extern event _IToolkitEvents_OnBIOSModifiedFlagSetFailureEventHandler OnBIOSModifiedFlagSetFailure;
+        public virtual extern event _IToolkitEvents_OnDuplicateTokenInIniEventHandler OnDuplicateTokenInIni;
+        public virtual extern event _IToolkitEvents_OnNoCoolingHardwareFoundEventHandler OnNoCoolingHardwareFound;
+        public virtual extern event _IToolkitEvents_OnTokenExtractInvalidValueEventHandler OnTokenExtractInvalidValue;
+        public virtual extern event _IToolkitEvents_OnTokenIniVerTooEarlyEventHandler OnTokenIniVerTooEarly;
+        public virtual extern event _IToolkitEvents_OnDuplicateTokenEventHandler OnDuplicateToken;
+        public virtual extern event _IToolkitEvents_OnInvalidUQITokenEventHandler OnInvalidUQIToken;
+    }
+
+    [Guid("EEBABCD8-5A9B-4862-A955-5BC60F62B652"), CoClass(typeof(UtilityClass)), ComImport]
+    public interface Utility : IUtility
+    {
     }
 
     [ClassInterface((short) 0), TypeLibType((short) 2), Guid("D5B0F06B-397E-4729-BB6A-964F382FF910"), ComImport]
@@ -166,6 +232,11 @@ namespace ServerLib
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern VariantCollection GetVariantCollectionFromVariant([In, MarshalAs(UnmanagedType.Struct)] object varVarColl);
+    }
+
+    [Guid("EFAAC7BD-198E-4938-B977-7FA0D9D21EEC"), CoClass(typeof(VariantCollectionClass)), ComImport]
+    public interface VariantCollection : IVariantCollection
+    {
     }
 
     [ClassInterface((short) 0), TypeLibType((short) 2), Guid("20AC49DC-2244-4A07-AF51-5CA78E635535"), ComImport]

@@ -88,6 +88,37 @@ namespace ServerLib {
         
         public long QuadPart;
     }
+    
+    /// <summary>
+    /// The COM STATSTG layout that IStream.Stat fills in: the name as a wide string, the size as
+    /// _ULARGE_INTEGER and the three times as _FILETIME, in the order the native side writes them.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack=8)]
+    public struct tagSTATSTG {
+        
+        [MarshalAs(UnmanagedType.LPWStr)]
+        public string pwcsName;
+        
+        public uint type;
+        
+        public _ULARGE_INTEGER cbSize;
+        
+        public _FILETIME mtime;
+        
+        public _FILETIME ctime;
+        
+        public _FILETIME atime;
+        
+        public uint grfMode;
+        
+        public uint grfLocksSupported;
+        
+        public Guid clsid;
+        
+        public uint grfStateBits;
+        
+        public uint reserved;
+    }
 
 
     /// <summary>
@@ -171,6 +202,69 @@ namespace ServerLib {
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IToolkitEvents_OnUqiNotOnSystemEventHandler([System.Runtime.InteropServices.In()] ref ushort pwUqi);
 
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnINIInvalidValueEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrSection, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrKeyword, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.In()] object varSpecifiedValue);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnINIInvalidValue_wValEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrSection, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrKeyword, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.In()] object varSpecifiedValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrValidValues);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnINIMissingValueEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrSection, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrKeyword);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnINIMissingValue_wValEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrSection, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrKeyword, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrValidValues);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnINIMissingSectionEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrSection);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnINITruncatedValueEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrSection, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrKeyword, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrBeforeTruncation, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrAfterTruncation);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnSMBIOSPromptEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrPrompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrResponse);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnBIOSIDMismatchEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrINIID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrSystemID);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnPasswordExistsEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrPasswordError);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnInvalidChecksumEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrINISection, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrChecksumKeyword);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnSMBIOSRemovedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrSMBIOSKeyword);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnNewerIQSTVersionEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrSupportedVersion, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrPayloadVersion);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnPayloadErrorEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrError);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnBadTokenIniValueEventHandler([System.Runtime.InteropServices.In()] ref ushort pwUqi, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrTokenName, [System.Runtime.InteropServices.In()] int nValueIndex);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnTokenNotLockableEventHandler([System.Runtime.InteropServices.In()] ref ushort pwUqi, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrTokenName);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnTokenNotHideableEventHandler([System.Runtime.InteropServices.In()] ref ushort pwUqi, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrTokenName);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnTokenLockHideSameTimeEventHandler([System.Runtime.InteropServices.In()] ref ushort pwUqi, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrTokenName);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnCantExtractTokenEventHandler([System.Runtime.InteropServices.In()] ref ushort pwUqi, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrTokenName);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnDuplicateTokenInIniEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrHeading);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnDuplicateTokenEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrTokenName);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IToolkitEvents_OnInvalidUQITokenEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrTokenName);
+
     /// <summary>
     /// This is a dispatch-only source interface. The toolkit calls the host through IDispatch by
     /// DispId, and the Guid identifies this interface when the host connects as an event sink.
@@ -240,7 +334,7 @@ namespace ServerLib {
 
         [System.Runtime.InteropServices.DispId(14)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnSMBIOSPrompt([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrPrompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrResponse);
+        void OnSMBIOSPrompt([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrPrompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string pbstrResponse);
 
         [System.Runtime.InteropServices.DispId(15)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -353,5 +447,97 @@ namespace ServerLib {
         [System.Runtime.InteropServices.DispId(42)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void OnInvalidUQIToken([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string bstrTokenName);
+    }
+
+    /// <summary>
+    /// The managed face of _IToolkitEvents: one event per callback. ComEventInterface names the
+    /// provider that the runtime creates over a toolkit object to connect these events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IToolkitEvents), typeof(_IToolkitEvents_EventProvider))]
+    public interface _IToolkitEvents_Event {
+
+        event _IToolkitEvents_OnDiagnosticsErrorEventHandler OnDiagnosticsError;
+
+        event _IToolkitEvents_OnFlashStartEventHandler OnFlashStart;
+
+        event _IToolkitEvents_OnFlashSuccessEventHandler OnFlashSuccess;
+
+        event _IToolkitEvents_OnInstallStartEventHandler OnInstallStart;
+
+        event _IToolkitEvents_OnInstallSuccessEventHandler OnInstallSuccess;
+
+        event _IToolkitEvents_OnINIInvalidValueEventHandler OnINIInvalidValue;
+
+        event _IToolkitEvents_OnINIInvalidValue_wValEventHandler OnINIInvalidValue_wVal;
+
+        event _IToolkitEvents_OnINIMissingValueEventHandler OnINIMissingValue;
+
+        event _IToolkitEvents_OnINIMissingValue_wValEventHandler OnINIMissingValue_wVal;
+
+        event _IToolkitEvents_OnINIMissingSectionEventHandler OnINIMissingSection;
+
+        event _IToolkitEvents_OnINITruncatedValueEventHandler OnINITruncatedValue;
+
+        event _IToolkitEvents_OnRemoveStartEventHandler OnRemoveStart;
+
+        event _IToolkitEvents_OnRemoveSuccessEventHandler OnRemoveSuccess;
+
+        event _IToolkitEvents_OnSMBIOSPromptEventHandler OnSMBIOSPrompt;
+
+        event _IToolkitEvents_OnInvalidOSEventHandler OnInvalidOS;
+
+        event _IToolkitEvents_OnInvalidBoardEventHandler OnInvalidBoard;
+
+        event _IToolkitEvents_OnInvalidBIOSEventHandler OnInvalidBIOS;
+
+        event _IToolkitEvents_OnRemoveFailEventHandler OnRemoveFail;
+
+        event _IToolkitEvents_OnBIOSIDMismatchEventHandler OnBIOSIDMismatch;
+
+        event _IToolkitEvents_OnPasswordExistsEventHandler OnPasswordExists;
+
+        event _IToolkitEvents_OnInvalidChecksumEventHandler OnInvalidChecksum;
+
+        event _IToolkitEvents_OnComponentRemovedEventHandler OnComponentRemoved;
+
+        event _IToolkitEvents_OnSMBIOSRemovedEventHandler OnSMBIOSRemoved;
+
+        event _IToolkitEvents_OnINIMinorVerEventHandler OnINIMinorVer;
+
+        event _IToolkitEvents_OnNewerIQSTVersionEventHandler OnNewerIQSTVersion;
+
+        event _IToolkitEvents_OnPayloadErrorEventHandler OnPayloadError;
+
+        event _IToolkitEvents_OnExtractStartEventHandler OnExtractStart;
+
+        event _IToolkitEvents_OnExtractFailEventHandler OnExtractFail;
+
+        event _IToolkitEvents_OnExtractSuccessEventHandler OnExtractSuccess;
+
+        event _IToolkitEvents_OnBadTokenIniValueEventHandler OnBadTokenIniValue;
+
+        event _IToolkitEvents_OnTokenNotLockableEventHandler OnTokenNotLockable;
+
+        event _IToolkitEvents_OnTokenNotHideableEventHandler OnTokenNotHideable;
+
+        event _IToolkitEvents_OnTokenLockHideSameTimeEventHandler OnTokenLockHideSameTime;
+
+        event _IToolkitEvents_OnUqiNotOnSystemEventHandler OnUqiNotOnSystem;
+
+        event _IToolkitEvents_OnCantExtractTokenEventHandler OnCantExtractToken;
+
+        event _IToolkitEvents_OnBIOSModifiedFlagSetFailureEventHandler OnBIOSModifiedFlagSetFailure;
+
+        event _IToolkitEvents_OnDuplicateTokenInIniEventHandler OnDuplicateTokenInIni;
+
+        event _IToolkitEvents_OnNoCoolingHardwareFoundEventHandler OnNoCoolingHardwareFound;
+
+        event _IToolkitEvents_OnTokenExtractInvalidValueEventHandler OnTokenExtractInvalidValue;
+
+        event _IToolkitEvents_OnTokenIniVerTooEarlyEventHandler OnTokenIniVerTooEarly;
+
+        event _IToolkitEvents_OnDuplicateTokenEventHandler OnDuplicateToken;
+
+        event _IToolkitEvents_OnInvalidUQITokenEventHandler OnInvalidUQIToken;
     }
 }
