@@ -263,8 +263,10 @@ namespace ServerLib
         }
 
         /// <summary>
-        /// Cuts every sink's connection, then releases the connection point, under the same lock as
-        /// the add and remove methods. With no handler attached there is nothing to cut.
+        /// Cuts every sink's connection, then releases the connection point and clears both fields
+        /// as the last remove does, so a second Dispose or a later add never uses the released
+        /// wrapper. It runs under the same lock as the add and remove methods. With no handler
+        /// attached there is nothing to cut.
         /// </summary>
         void Finalize()
         {
@@ -280,6 +282,8 @@ namespace ServerLib
                         m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
                 }
             }
             finally
