@@ -22,9 +22,9 @@ namespace ServerLib
     /// class interface is generated, so callers must go through IConfigData or BIOSImage rather
     /// than the class itself.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("93B8386B-1E95-4631-B340-3F1F7A58001A")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class BIOSImageClass : IConfigData, BIOSImage
     {
@@ -51,9 +51,9 @@ namespace ServerLib
     /// This has the same shape as BIOSImageClass. Only the Guid and the second interface differ,
     /// and the Guid selects which COM class gets created.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("563FCD5C-0FAF-4CA8-A274-D62A2DCFD2EB")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class BIOSInfoClass : IConfigData, BIOSInfo
     {
@@ -77,7 +77,7 @@ namespace ServerLib
     /// it implements.
     /// </summary>
     [Guid("20F3A125-E68C-4F18-8035-15D34FA02957")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class BiosCapsuleClass : IBiosCapsule, BiosCapsule
     {
@@ -182,9 +182,9 @@ namespace ServerLib
     /// The class implements IEnumerable, so it works with foreach. Enumeration goes through
     /// GetEnumerator with DispId -4.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("3A8EE70D-ED2F-41F0-8EA9-19F274FE0036")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class ConfigDataCollectionClass : IConfigDataCollection, ConfigDataCollection, IEnumerable
     {
@@ -214,8 +214,8 @@ namespace ServerLib
     /// This coclass implements IConfigGroup, not IConfigData. Both still expose Accept with DispId
     /// 101, inherited from IOperationTarget.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("410EDF51-CF57-42E4-B400-C3D3F1AF62CB")]
     [ComImport()]
     public class ConfigGroupClass : IConfigGroup, ConfigGroup
@@ -238,8 +238,8 @@ namespace ServerLib
     /// This enumerates groups the same way ConfigDataCollectionClass enumerates data items, through
     /// DISPID_NEWENUM.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("59D1A88D-A5B5-48E6-90EE-1AA9E1BE650B")]
     [ComImport()]
     public class ConfigGroupCollectionClass : IConfigGroupCollection, ConfigGroupCollection, IEnumerable
@@ -265,8 +265,8 @@ namespace ServerLib
     /// This is another IConfigData coclass. A visitor passed to Accept sees it the same way it sees
     /// BIOSImageClass and BIOSInfoClass.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("6D47938D-3B25-411A-965C-3285D2B402EF")]
     [ComImport()]
     public class CoolingSettingClass : IConfigData, CoolingSetting
@@ -353,7 +353,7 @@ namespace ServerLib
     /// can therefore be bound by vtable or through IDispatch, and the DispIds must stay stable for
     /// both.
     /// </summary>
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("D0ECE66B-7EB1-47B4-938B-9A0C5F19E515")]
     [ComImport()]
     public interface IBiosCapsule
@@ -425,7 +425,7 @@ namespace ServerLib
     /// This redeclares Accept from IOperationTarget, so the same DispId 101 resolves on either
     /// interface.
     /// </summary>
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("5C37086B-2BB4-4FCE-95F6-5587227B2220")]
     [ComImport()]
     public interface IConfigData : IOperationTarget
@@ -440,7 +440,7 @@ namespace ServerLib
     /// The "new" on GetEnumerator hides IEnumerable.GetEnumerator so that the DISPID_NEWENUM
     /// marshaling attributes apply.
     /// </summary>
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("1A15EB8D-B3C3-4040-910C-B3E3C1631172")]
     [ComImport()]
     public interface IConfigDataCollection : IEnumerable
@@ -454,7 +454,7 @@ namespace ServerLib
         new System.Collections.IEnumerator GetEnumerator();
     }
     
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("9D921B1D-2D24-4D41-8A0E-0D06013DF5E6")]
     [ComImport()]
     public interface IConfigGroup : IOperationTarget
@@ -465,7 +465,7 @@ namespace ServerLib
         void Accept([In()] [MarshalAs(UnmanagedType.Interface)] IDataOperation pVal);
     }
     
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("6F857666-8950-405D-B78B-9DA412210B45")]
     [ComImport()]
     public interface IConfigGroupCollection : IEnumerable
@@ -491,7 +491,7 @@ namespace ServerLib
     /// This is the common base for data and group objects. Accept takes an IDataOperation, which is
     /// a visitor-style callback into the object.
     /// </summary>
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("A8122E96-61E0-4E8C-89C2-FC6E49D6CB2D")]
     [ComImport()]
     public interface IOperationTarget
@@ -506,7 +506,7 @@ namespace ServerLib
     /// InterfaceType value 1 (InterfaceIsIUnknown) makes this a vtable-only interface, so the slot
     /// order of the two methods is binding.
     /// </summary>
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("0C733A30-2A1C-11CE-ADE5-00AA0044773D")]
     [ComImport()]
     public interface ISequentialStream
@@ -525,7 +525,7 @@ namespace ServerLib
     /// correct.
     /// </summary>
     [Guid("0000000C-0000-0000-C000-000000000046")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface IStream : ISequentialStream
     {
@@ -572,7 +572,7 @@ namespace ServerLib
     /// This extends IConfigData with the token-setting properties. DispIds 1 to 14 describe the
     /// value, and 201 to 206 cover the lock, hide and applicability state.
     /// </summary>
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("9B31ECB7-A182-4CA2-8FD0-9BB232D2EA97")]
     [ComImport()]
     public interface ITokenConfigData : IConfigData

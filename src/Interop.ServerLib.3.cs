@@ -21,7 +21,7 @@ namespace ServerLib
     /// TypeLibType 4288 is the flag set from the type library; keep it and the DispIds unchanged,
     /// because late-bound callers dispatch by DispId rather than by name or slot order.
     /// </summary>
-    [Guid("A0DC2062-1D09-4481-867D-C0A55E1BB26D"), ComImport, TypeLibType((short) 4288)]
+    [Guid("A0DC2062-1D09-4481-867D-C0A55E1BB26D"), ComImport, TypeLibType(4288)]
     public interface IToolkit
     {
         [DispId(1)]
@@ -64,7 +64,7 @@ namespace ServerLib
         void Reset();
     }
 
-    [Guid("EEBABCD8-5A9B-4862-A955-5BC60F62B652"), ComImport, TypeLibType((short) 4288)]
+    [Guid("EEBABCD8-5A9B-4862-A955-5BC60F62B652"), ComImport, TypeLibType(4288)]
     public interface IUtility
     {
         /// <summary>
@@ -76,7 +76,7 @@ namespace ServerLib
         VariantCollection GetVariantCollectionFromVariant([In, MarshalAs(UnmanagedType.Struct)] object varVarColl);
     }
 
-    [Guid("EFAAC7BD-198E-4938-B977-7FA0D9D21EEC"), TypeLibType((short) 4288), ComImport]
+    [Guid("EFAAC7BD-198E-4938-B977-7FA0D9D21EEC"), TypeLibType(4288), ComImport]
     public interface IVariantCollection : IEnumerable
     {
         /// <summary>
@@ -108,7 +108,7 @@ namespace ServerLib
     {
     }
 
-    [ClassInterface((short) 0), Guid("53ED04D2-7B5F-44E7-855D-381D001D01DF"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("53ED04D2-7B5F-44E7-855D-381D001D01DF"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class SMBIOSSettingClass : IConfigData, SMBIOSSetting
     {
         [DispId(0x65)]
@@ -120,7 +120,7 @@ namespace ServerLib
     {
     }
 
-    [Guid("B3C60E78-A877-4AEF-ABA9-9D7E57D5F4FC"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("B3C60E78-A877-4AEF-ABA9-9D7E57D5F4FC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class TokensSettingClass : IConfigData, TokensSetting
     {
         [DispId(0x65)]
@@ -136,7 +136,7 @@ namespace ServerLib
     /// ComSourceInterfaces ties this class to the _IToolkitEvents source interface, which is how
     /// .NET event subscriptions on the toolkit are wired to COM connection points.
     /// </summary>
-    [TypeLibType((short) 2), Guid("8A3940B5-8D23-4D04-AAC8-70721C8485A6"), ComSourceInterfaces("ServerLib._IToolkitEvents\0\0"), ClassInterface((short) 0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8A3940B5-8D23-4D04-AAC8-70721C8485A6"), ComSourceInterfaces("ServerLib._IToolkitEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class ToolkitClass : IToolkit, Toolkit, _IToolkitEvents_Event
     {
         /// <summary>
@@ -226,7 +226,7 @@ namespace ServerLib
     {
     }
 
-    [ClassInterface((short) 0), TypeLibType((short) 2), Guid("D5B0F06B-397E-4729-BB6A-964F382FF910"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D5B0F06B-397E-4729-BB6A-964F382FF910"), ComImport]
     public class UtilityClass : IUtility, Utility
     {
         [DispId(1)]
@@ -239,7 +239,7 @@ namespace ServerLib
     {
     }
 
-    [ClassInterface((short) 0), TypeLibType((short) 2), Guid("20AC49DC-2244-4A07-AF51-5CA78E635535"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("20AC49DC-2244-4A07-AF51-5CA78E635535"), ComImport]
     public class VariantCollectionClass : IVariantCollection, VariantCollection, IEnumerable
     {
         [DispId(-4)]
