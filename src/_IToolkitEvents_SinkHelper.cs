@@ -194,11 +194,11 @@ namespace ServerLib {
         /// <summary>
         /// OnInstallStart
         /// </summary>
-        public void OnInstallStart(uint a) {
+        public void OnInstallStart(uint itkComponentMask) {
             // The uint argument goes to the handler unchanged. Its meaning is set by the native
             // side, not checked here.
             if ((this.m_OnInstallStartDelegate != null)) {
-                this.m_OnInstallStartDelegate(a);
+                this.m_OnInstallStartDelegate(itkComponentMask);
                 return;
             }
         }
@@ -206,9 +206,9 @@ namespace ServerLib {
         /// <summary>
         /// OnInstallSuccess
         /// </summary>
-        public void OnInstallSuccess(uint a) {
+        public void OnInstallSuccess(uint itkComponentMask) {
             if ((this.m_OnInstallSuccessDelegate != null)) {
-                this.m_OnInstallSuccessDelegate(a);
+                this.m_OnInstallSuccessDelegate(itkComponentMask);
                 return;
             }
         }
@@ -216,11 +216,11 @@ namespace ServerLib {
         /// <summary>
         /// OnINIInvalidValue
         /// </summary>
-        public void OnINIInvalidValue(string a, string b, object c) {
+        public void OnINIInvalidValue(string bstrSection, string bstrKeyword, object varSpecifiedValue) {
             // The object argument arrives as a marshalled VARIANT, so its runtime type depends on
             // what the native caller put in it. Nothing here casts or validates it.
             if ((this.m_OnINIInvalidValueDelegate != null)) {
-                this.m_OnINIInvalidValueDelegate(a, b, c);
+                this.m_OnINIInvalidValueDelegate(bstrSection, bstrKeyword, varSpecifiedValue);
                 return;
             }
         }
@@ -228,11 +228,11 @@ namespace ServerLib {
         /// <summary>
         /// OnINIInvalidValue_wVal
         /// </summary>
-        public void OnINIInvalidValue_wVal(string a, string b, object c, string d) {
+        public void OnINIInvalidValue_wVal(string bstrSection, string bstrKeyword, object varSpecifiedValue, string bstrValidValues) {
             // Same as OnINIInvalidValue but with a fourth string argument. Both callbacks exist,
             // and each is routed only to its own delegate field.
             if ((this.m_OnINIInvalidValue_wValDelegate != null)) {
-                this.m_OnINIInvalidValue_wValDelegate(a, b, c, d);
+                this.m_OnINIInvalidValue_wValDelegate(bstrSection, bstrKeyword, varSpecifiedValue, bstrValidValues);
                 return;
             }
         }
@@ -240,11 +240,11 @@ namespace ServerLib {
         /// <summary>
         /// OnINIMissingValue
         /// </summary>
-        public void OnINIMissingValue(string a, string b) {
+        public void OnINIMissingValue(string bstrSection, string bstrKeyword) {
             // Both strings are forwarded positionally. OnINIMissingValue_wVal is a separate
             // callback with a third string and its own field.
             if ((this.m_OnINIMissingValueDelegate != null)) {
-                this.m_OnINIMissingValueDelegate(a, b);
+                this.m_OnINIMissingValueDelegate(bstrSection, bstrKeyword);
                 return;
             }
         }
@@ -252,9 +252,9 @@ namespace ServerLib {
         /// <summary>
         /// OnINIMissingValue_wVal
         /// </summary>
-        public void OnINIMissingValue_wVal(string a, string b, string c) {
+        public void OnINIMissingValue_wVal(string bstrSection, string bstrKeyword, string bstrValidValues) {
             if ((this.m_OnINIMissingValue_wValDelegate != null)) {
-                this.m_OnINIMissingValue_wValDelegate(a, b, c);
+                this.m_OnINIMissingValue_wValDelegate(bstrSection, bstrKeyword, bstrValidValues);
                 return;
             }
         }
@@ -262,9 +262,9 @@ namespace ServerLib {
         /// <summary>
         /// OnINIMissingSection
         /// </summary>
-        public void OnINIMissingSection(string a) {
+        public void OnINIMissingSection(string bstrSection) {
             if ((this.m_OnINIMissingSectionDelegate != null)) {
-                this.m_OnINIMissingSectionDelegate(a);
+                this.m_OnINIMissingSectionDelegate(bstrSection);
                 return;
             }
         }
@@ -272,11 +272,11 @@ namespace ServerLib {
         /// <summary>
         /// OnINITruncatedValue
         /// </summary>
-        public void OnINITruncatedValue(string a, string b, string c, string d) {
+        public void OnINITruncatedValue(string bstrSection, string bstrKeyword, string bstrBeforeTruncation, string bstrAfterTruncation) {
             // All four strings are forwarded positionally and unchanged. Any null string from the
             // native side reaches the handler as null.
             if ((this.m_OnINITruncatedValueDelegate != null)) {
-                this.m_OnINITruncatedValueDelegate(a, b, c, d);
+                this.m_OnINITruncatedValueDelegate(bstrSection, bstrKeyword, bstrBeforeTruncation, bstrAfterTruncation);
                 return;
             }
         }
@@ -284,9 +284,9 @@ namespace ServerLib {
         /// <summary>
         /// OnRemoveStart
         /// </summary>
-        public void OnRemoveStart(uint a) {
+        public void OnRemoveStart(uint itkComponentMask) {
             if ((this.m_OnRemoveStartDelegate != null)) {
-                this.m_OnRemoveStartDelegate(a);
+                this.m_OnRemoveStartDelegate(itkComponentMask);
                 return;
             }
         }
@@ -294,9 +294,9 @@ namespace ServerLib {
         /// <summary>
         /// OnRemoveSuccess
         /// </summary>
-        public void OnRemoveSuccess(uint a) {
+        public void OnRemoveSuccess(uint itkComponentMask) {
             if ((this.m_OnRemoveSuccessDelegate != null)) {
-                this.m_OnRemoveSuccessDelegate(a);
+                this.m_OnRemoveSuccessDelegate(itkComponentMask);
                 return;
             }
         }
@@ -304,12 +304,13 @@ namespace ServerLib {
         /// <summary>
         /// OnSMBIOSPrompt
         /// </summary>
-        public void OnSMBIOSPrompt(string a, ref string b) {
-            // The interface passes b by ref, but the delegate takes it as out. With a handler set,
-            // the handler never sees the incoming value and must assign b, which then goes back to
-            // the native caller. With no handler, b goes back exactly as it came in.
+        public void OnSMBIOSPrompt(string bstrPrompt, ref string pbstrResponse) {
+            // The interface passes pbstrResponse by ref, but the delegate takes it as out. With a
+            // handler set, the handler never sees the incoming value and must assign pbstrResponse,
+            // which then goes back to the native caller. With no handler, pbstrResponse goes back
+            // exactly as it came in.
             if ((this.m_OnSMBIOSPromptDelegate != null)) {
-                this.m_OnSMBIOSPromptDelegate(a, out b);
+                this.m_OnSMBIOSPromptDelegate(bstrPrompt, out pbstrResponse);
                 return;
             }
         }
@@ -317,9 +318,9 @@ namespace ServerLib {
         /// <summary>
         /// OnInvalidOS
         /// </summary>
-        public void OnInvalidOS(uint a) {
+        public void OnInvalidOS(uint t_OSMask) {
             if ((this.m_OnInvalidOSDelegate != null)) {
-                this.m_OnInvalidOSDelegate(a);
+                this.m_OnInvalidOSDelegate(t_OSMask);
                 return;
             }
         }
@@ -351,9 +352,9 @@ namespace ServerLib {
         /// <summary>
         /// OnRemoveFail
         /// </summary>
-        public void OnRemoveFail(uint a) {
+        public void OnRemoveFail(uint itkComponentMask) {
             if ((this.m_OnRemoveFailDelegate != null)) {
-                this.m_OnRemoveFailDelegate(a);
+                this.m_OnRemoveFailDelegate(itkComponentMask);
                 return;
             }
         }
@@ -361,11 +362,11 @@ namespace ServerLib {
         /// <summary>
         /// OnBIOSIDMismatch
         /// </summary>
-        public void OnBIOSIDMismatch(string a, string b) {
+        public void OnBIOSIDMismatch(string bstrINIID, string bstrSystemID) {
             // Both strings are forwarded in the order received. Swapping them would silently swap
             // their meaning for every handler.
             if ((this.m_OnBIOSIDMismatchDelegate != null)) {
-                this.m_OnBIOSIDMismatchDelegate(a, b);
+                this.m_OnBIOSIDMismatchDelegate(bstrINIID, bstrSystemID);
                 return;
             }
         }
@@ -373,9 +374,9 @@ namespace ServerLib {
         /// <summary>
         /// OnPasswordExists
         /// </summary>
-        public void OnPasswordExists(string a) {
+        public void OnPasswordExists(string bstrPasswordError) {
             if ((this.m_OnPasswordExistsDelegate != null)) {
-                this.m_OnPasswordExistsDelegate(a);
+                this.m_OnPasswordExistsDelegate(bstrPasswordError);
                 return;
             }
         }
@@ -383,11 +384,11 @@ namespace ServerLib {
         /// <summary>
         /// OnInvalidChecksum
         /// </summary>
-        public void OnInvalidChecksum(string a, string b) {
+        public void OnInvalidChecksum(string bstrINISection, string bstrChecksumKeyword) {
             // Both strings are forwarded positionally, so argument order must match the delegate's
             // parameter order.
             if ((this.m_OnInvalidChecksumDelegate != null)) {
-                this.m_OnInvalidChecksumDelegate(a, b);
+                this.m_OnInvalidChecksumDelegate(bstrINISection, bstrChecksumKeyword);
                 return;
             }
         }
@@ -395,9 +396,9 @@ namespace ServerLib {
         /// <summary>
         /// OnComponentRemoved
         /// </summary>
-        public void OnComponentRemoved(uint a) {
+        public void OnComponentRemoved(uint itkComponentMask) {
             if ((this.m_OnComponentRemovedDelegate != null)) {
-                this.m_OnComponentRemovedDelegate(a);
+                this.m_OnComponentRemovedDelegate(itkComponentMask);
                 return;
             }
         }
@@ -405,9 +406,9 @@ namespace ServerLib {
         /// <summary>
         /// OnSMBIOSRemoved
         /// </summary>
-        public void OnSMBIOSRemoved(string a) {
+        public void OnSMBIOSRemoved(string bstrSMBIOSKeyword) {
             if ((this.m_OnSMBIOSRemovedDelegate != null)) {
-                this.m_OnSMBIOSRemovedDelegate(a);
+                this.m_OnSMBIOSRemovedDelegate(bstrSMBIOSKeyword);
                 return;
             }
         }
@@ -427,11 +428,11 @@ namespace ServerLib {
         /// <summary>
         /// OnNewerIQSTVersion
         /// </summary>
-        public void OnNewerIQSTVersion(string a, string b) {
+        public void OnNewerIQSTVersion(string bstrSupportedVersion, string bstrPayloadVersion) {
             // Both strings are forwarded positionally, so argument order must match the delegate's
             // parameter order.
             if ((this.m_OnNewerIQSTVersionDelegate != null)) {
-                this.m_OnNewerIQSTVersionDelegate(a, b);
+                this.m_OnNewerIQSTVersionDelegate(bstrSupportedVersion, bstrPayloadVersion);
                 return;
             }
         }
@@ -439,9 +440,9 @@ namespace ServerLib {
         /// <summary>
         /// OnPayloadError
         /// </summary>
-        public void OnPayloadError(string a) {
+        public void OnPayloadError(string bstrError) {
             if ((this.m_OnPayloadErrorDelegate != null)) {
-                this.m_OnPayloadErrorDelegate(a);
+                this.m_OnPayloadErrorDelegate(bstrError);
                 return;
             }
         }
@@ -449,11 +450,11 @@ namespace ServerLib {
         /// <summary>
         /// OnExtractStart
         /// </summary>
-        public void OnExtractStart(uint a) {
+        public void OnExtractStart(uint itkComponentMask) {
             // The three extract callbacks each take a uint and route only to their own field.
             // Setting one handler does not cover the others.
             if ((this.m_OnExtractStartDelegate != null)) {
-                this.m_OnExtractStartDelegate(a);
+                this.m_OnExtractStartDelegate(itkComponentMask);
                 return;
             }
         }
@@ -461,9 +462,9 @@ namespace ServerLib {
         /// <summary>
         /// OnExtractFail
         /// </summary>
-        public void OnExtractFail(uint a) {
+        public void OnExtractFail(uint itkComponentMask) {
             if ((this.m_OnExtractFailDelegate != null)) {
-                this.m_OnExtractFailDelegate(a);
+                this.m_OnExtractFailDelegate(itkComponentMask);
                 return;
             }
         }
@@ -471,9 +472,9 @@ namespace ServerLib {
         /// <summary>
         /// OnExtractSuccess
         /// </summary>
-        public void OnExtractSuccess(uint a) {
+        public void OnExtractSuccess(uint itkComponentMask) {
             if ((this.m_OnExtractSuccessDelegate != null)) {
-                this.m_OnExtractSuccessDelegate(a);
+                this.m_OnExtractSuccessDelegate(itkComponentMask);
                 return;
             }
         }
@@ -481,11 +482,11 @@ namespace ServerLib {
         /// <summary>
         /// OnBadTokenIniValue
         /// </summary>
-        public void OnBadTokenIniValue(ref ushort a, string b, int c) {
-            // Here a stays ref through to the handler, so a value the handler writes into the
-            // ushort is returned to the native caller. With no handler, a comes back unchanged.
+        public void OnBadTokenIniValue(ref ushort pwUqi, string bstrTokenName, int nValueIndex) {
+            // Here pwUqi stays ref through to the handler, so a value the handler writes into the
+            // ushort is returned to the native caller. With no handler, pwUqi comes back unchanged.
             if ((this.m_OnBadTokenIniValueDelegate != null)) {
-                this.m_OnBadTokenIniValueDelegate(ref a, b, c);
+                this.m_OnBadTokenIniValueDelegate(ref pwUqi, bstrTokenName, nValueIndex);
                 return;
             }
         }
@@ -493,11 +494,11 @@ namespace ServerLib {
         /// <summary>
         /// OnTokenNotLockable
         /// </summary>
-        public void OnTokenNotLockable(ref ushort a, string b) {
-            // As in OnBadTokenIniValue, a is ref end to end, so a handler may rewrite the ushort
+        public void OnTokenNotLockable(ref ushort pwUqi, string bstrTokenName) {
+            // As in OnBadTokenIniValue, pwUqi is ref end to end, so a handler may rewrite the ushort
             // that the caller gets back.
             if ((this.m_OnTokenNotLockableDelegate != null)) {
-                this.m_OnTokenNotLockableDelegate(ref a, b);
+                this.m_OnTokenNotLockableDelegate(ref pwUqi, bstrTokenName);
                 return;
             }
         }
@@ -505,11 +506,11 @@ namespace ServerLib {
         /// <summary>
         /// OnTokenNotHideable
         /// </summary>
-        public void OnTokenNotHideable(ref ushort a, string b) {
-            // As in OnBadTokenIniValue, a is ref end to end, so a handler may rewrite the ushort
+        public void OnTokenNotHideable(ref ushort pwUqi, string bstrTokenName) {
+            // As in OnBadTokenIniValue, pwUqi is ref end to end, so a handler may rewrite the ushort
             // that the caller gets back.
             if ((this.m_OnTokenNotHideableDelegate != null)) {
-                this.m_OnTokenNotHideableDelegate(ref a, b);
+                this.m_OnTokenNotHideableDelegate(ref pwUqi, bstrTokenName);
                 return;
             }
         }
@@ -517,11 +518,11 @@ namespace ServerLib {
         /// <summary>
         /// OnTokenLockHideSameTime
         /// </summary>
-        public void OnTokenLockHideSameTime(ref ushort a, string b) {
-            // As in OnBadTokenIniValue, a is ref end to end, so a handler may rewrite the ushort
+        public void OnTokenLockHideSameTime(ref ushort pwUqi, string bstrTokenName) {
+            // As in OnBadTokenIniValue, pwUqi is ref end to end, so a handler may rewrite the ushort
             // that the caller gets back.
             if ((this.m_OnTokenLockHideSameTimeDelegate != null)) {
-                this.m_OnTokenLockHideSameTimeDelegate(ref a, b);
+                this.m_OnTokenLockHideSameTimeDelegate(ref pwUqi, bstrTokenName);
                 return;
             }
         }
@@ -529,11 +530,11 @@ namespace ServerLib {
         /// <summary>
         /// OnUqiNotOnSystem
         /// </summary>
-        public void OnUqiNotOnSystem(ref ushort a) {
+        public void OnUqiNotOnSystem(ref ushort pwUqi) {
             // The only ref-ushort callback with no string argument. Any change the handler makes
-            // to a is still returned to the caller.
+            // to pwUqi is still returned to the caller.
             if ((this.m_OnUqiNotOnSystemDelegate != null)) {
-                this.m_OnUqiNotOnSystemDelegate(ref a);
+                this.m_OnUqiNotOnSystemDelegate(ref pwUqi);
                 return;
             }
         }
@@ -541,11 +542,11 @@ namespace ServerLib {
         /// <summary>
         /// OnCantExtractToken
         /// </summary>
-        public void OnCantExtractToken(ref ushort a, string b) {
-            // As in OnBadTokenIniValue, a is ref end to end, so a handler may rewrite the ushort
+        public void OnCantExtractToken(ref ushort pwUqi, string bstrTokenName) {
+            // As in OnBadTokenIniValue, pwUqi is ref end to end, so a handler may rewrite the ushort
             // that the caller gets back.
             if ((this.m_OnCantExtractTokenDelegate != null)) {
-                this.m_OnCantExtractTokenDelegate(ref a, b);
+                this.m_OnCantExtractTokenDelegate(ref pwUqi, bstrTokenName);
                 return;
             }
         }
@@ -565,11 +566,11 @@ namespace ServerLib {
         /// <summary>
         /// OnDuplicateTokenInIni
         /// </summary>
-        public void OnDuplicateTokenInIni(string a) {
+        public void OnDuplicateTokenInIni(string bstrHeading) {
             // The single string argument is passed through as is. A null or empty string is not
             // filtered out before the handler sees it.
             if ((this.m_OnDuplicateTokenInIniDelegate != null)) {
-                this.m_OnDuplicateTokenInIniDelegate(a);
+                this.m_OnDuplicateTokenInIniDelegate(bstrHeading);
                 return;
             }
         }
@@ -589,9 +590,9 @@ namespace ServerLib {
         /// <summary>
         /// OnTokenExtractInvalidValue
         /// </summary>
-        public void OnTokenExtractInvalidValue(string a) {
+        public void OnTokenExtractInvalidValue(string bstrHeadinga) {
             if ((this.m_OnTokenExtractInvalidValueDelegate != null)) {
-                this.m_OnTokenExtractInvalidValueDelegate(a);
+                this.m_OnTokenExtractInvalidValueDelegate(bstrHeadinga);
                 return;
             }
         }
@@ -599,9 +600,9 @@ namespace ServerLib {
         /// <summary>
         /// OnTokenIniVerTooEarly
         /// </summary>
-        public void OnTokenIniVerTooEarly(string a) {
+        public void OnTokenIniVerTooEarly(string bstrCurrIniVer) {
             if ((this.m_OnTokenIniVerTooEarlyDelegate != null)) {
-                this.m_OnTokenIniVerTooEarlyDelegate(a);
+                this.m_OnTokenIniVerTooEarlyDelegate(bstrCurrIniVer);
                 return;
             }
         }
@@ -609,11 +610,11 @@ namespace ServerLib {
         /// <summary>
         /// OnDuplicateToken
         /// </summary>
-        public void OnDuplicateToken(string a) {
+        public void OnDuplicateToken(string bstrTokenName) {
             // This is separate from OnDuplicateTokenInIni, and each goes only to its own delegate
             // field.
             if ((this.m_OnDuplicateTokenDelegate != null)) {
-                this.m_OnDuplicateTokenDelegate(a);
+                this.m_OnDuplicateTokenDelegate(bstrTokenName);
                 return;
             }
         }
@@ -621,9 +622,9 @@ namespace ServerLib {
         /// <summary>
         /// OnInvalidUQIToken
         /// </summary>
-        public void OnInvalidUQIToken(string a) {
+        public void OnInvalidUQIToken(string bstrTokenName) {
             if ((this.m_OnInvalidUQITokenDelegate != null)) {
-                this.m_OnInvalidUQITokenDelegate(a);
+                this.m_OnInvalidUQITokenDelegate(bstrTokenName);
                 return;
             }
         }
