@@ -45,9 +45,8 @@ namespace ServerLib
         void Init()
         {
             IConnectionPoint tempConnectionPoint = null;
-            // Passed to FindConnectionPoint as the ID of the outgoing interface. The Guid(byte[])
-            // constructor throws ArgumentException unless the array holds exactly 16 bytes.
-            Guid tmpGuid = new Guid(new byte[] { 0x54, 0x22, 0xfb, 0x92, 0xc8, 0x1c, 0x96, 0x46, 0x99, 0x0e, 0x10, 0x18, 0x6d, 0xd9, 0x5e, 0xcc });
+            // Passed to FindConnectionPoint as the ID of the outgoing interface.
+            Guid tmpGuid = typeof(_IToolkitEvents).GUID;
             // A failing HRESULT comes back from FindConnectionPoint as an exception. Neither field
             // has been assigned at that point, so the provider stays uninitialized and the next
             // add tries again.
